@@ -1,0 +1,22 @@
+using System.Configuration;
+using System.Data;
+using System.Data.Odbc;
+namespace MVPClassLib.DataAccess
+{
+    public class DataAccess
+    {
+        string ConnectionString;
+
+        public DataAccess(string Server, string Credential)
+        {
+            ConnectionString = ConfigurationManager.AppSettings[Server] + ConfigurationManager.AppSettings[Credential];
+        }
+
+        public DataTable GetDataTable(string Sql)
+        {
+            DataTable Table = new DataTable();
+            new OdbcDataAdapter(Sql, ConnectionString).Fill(Table);
+            return Table;
+        }
+    }
+}
